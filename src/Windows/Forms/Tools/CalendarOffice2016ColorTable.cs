@@ -1,14 +1,9 @@
-using Syncfusion.Windows.Forms.Tools.Win32;
-using Syncfusion.Windows.Forms.Grid;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 using System.Windows.Forms;
 using System.Drawing.Text;
 using System.Drawing;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Windows.Forms.Tools.AccessControl;
 using System.Drawing.Design;
 using Syncfusion.Windows.Forms;
-using Syncfusion.Linq;
 using System.Drawing.Drawing2D;
 namespace Syncfusion.Windows.Forms.Tools
 {
