@@ -105,9 +105,7 @@ namespace Syncfusion.Windows.Forms.Tools
          if (Office2016Style == VisualStyle.Office2016Colorful) {return ColorTranslator.FromHtml("#0173c7"); } 
          if (Office2016Style == VisualStyle.Office2016DarkGray) {return ColorTranslator.FromHtml("#0173c7"); } 
          if (Office2016Style == VisualStyle.Office2016White) {return ColorTranslator.FromHtml("#0173c7"); } 
-         // Black returns its grid back colour here, so a hovered year stroke has the same colour
-         // as the Black grid background, unlike the blue used by the other three styles.
-         if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#363636"); } return m_YearHoverStrokeColor; }}
+         if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#0173c7"); } return m_YearHoverStrokeColor; }}
         
         internal Color YearSelectionColor{get {
          if (Office2016Style == VisualStyle.Office2016Colorful) {return ColorTranslator.FromHtml("#0173c7"); } 
