@@ -17,14 +17,14 @@ namespace Syncfusion.Windows.Forms.Grid
 			// twice makes it run twice per raise, in the order the handlers were added.
 			add
 			{
-				awf += value;
+				headerRowCountChanged += value;
 			}
 			// Each remove takes out only the last matching instance, so a handler added twice
 			// needs two removes; removing one never added changes nothing, and removing the last
 			// one leaves the field null.
 			remove
 			{
-				awf -= value;
+				headerRowCountChanged -= value;
 			}
 		}
 
@@ -38,11 +38,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awg += value;
+				headerRowCountChanging += value;
 			}
 			remove
 			{
-				awg -= value;
+				headerRowCountChanging -= value;
 			}
 		}
 
@@ -52,11 +52,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awh += value;
+				frozenRowCountChanged += value;
 			}
 			remove
 			{
-				awh -= value;
+				frozenRowCountChanged -= value;
 			}
 		}
 
@@ -66,11 +66,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awi += value;
+				frozenRowCountChanging += value;
 			}
 			remove
 			{
-				awi -= value;
+				frozenRowCountChanging -= value;
 			}
 		}
 
@@ -80,11 +80,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awj += value;
+				rowsMoved += value;
 			}
 			remove
 			{
-				awj -= value;
+				rowsMoved -= value;
 			}
 		}
 
@@ -94,11 +94,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awk += value;
+				rowsMoving += value;
 			}
 			remove
 			{
-				awk -= value;
+				rowsMoving -= value;
 			}
 		}
 
@@ -108,11 +108,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awl += value;
+				rowsRemoved += value;
 			}
 			remove
 			{
-				awl -= value;
+				rowsRemoved -= value;
 			}
 		}
 
@@ -122,11 +122,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awm += value;
+				rowsRemoving += value;
 			}
 			remove
 			{
-				awm -= value;
+				rowsRemoving -= value;
 			}
 		}
 
@@ -136,11 +136,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awn += value;
+				rowsInserting += value;
 			}
 			remove
 			{
-				awn -= value;
+				rowsInserting -= value;
 			}
 		}
 
@@ -150,11 +150,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awo += value;
+				rowsInserted += value;
 			}
 			remove
 			{
-				awo -= value;
+				rowsInserted -= value;
 			}
 		}
 
@@ -164,11 +164,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awp += value;
+				defaultColWidthChanging += value;
 			}
 			remove
 			{
-				awp -= value;
+				defaultColWidthChanging -= value;
 			}
 		}
 
@@ -178,11 +178,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awq += value;
+				defaultColWidthChanged += value;
 			}
 			remove
 			{
-				awq -= value;
+				defaultColWidthChanged -= value;
 			}
 		}
 
@@ -192,11 +192,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awr += value;
+				headerColCountChanged += value;
 			}
 			remove
 			{
-				awr -= value;
+				headerColCountChanged -= value;
 			}
 		}
 
@@ -206,11 +206,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				aws += value;
+				headerColCountChanging += value;
 			}
 			remove
 			{
-				aws -= value;
+				headerColCountChanging -= value;
 			}
 		}
 
@@ -220,11 +220,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awt += value;
+				frozenColCountChanged += value;
 			}
 			remove
 			{
-				awt -= value;
+				frozenColCountChanged -= value;
 			}
 		}
 
@@ -234,11 +234,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awu += value;
+				frozenColCountChanging += value;
 			}
 			remove
 			{
-				awu -= value;
+				frozenColCountChanging -= value;
 			}
 		}
 
@@ -248,11 +248,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awv += value;
+				colsMoved += value;
 			}
 			remove
 			{
-				awv -= value;
+				colsMoved -= value;
 			}
 		}
 
@@ -262,11 +262,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				aww += value;
+				colsMoving += value;
 			}
 			remove
 			{
-				aww -= value;
+				colsMoving -= value;
 			}
 		}
 
@@ -276,11 +276,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awx += value;
+				colsRemoved += value;
 			}
 			remove
 			{
-				awx -= value;
+				colsRemoved -= value;
 			}
 		}
 
@@ -290,11 +290,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awy += value;
+				colsRemoving += value;
 			}
 			remove
 			{
-				awy -= value;
+				colsRemoving -= value;
 			}
 		}
 
@@ -304,11 +304,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				awz += value;
+				colsInserting += value;
 			}
 			remove
 			{
-				awz -= value;
+				colsInserting -= value;
 			}
 		}
 
@@ -318,11 +318,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				axa += value;
+				colsInserted += value;
 			}
 			remove
 			{
-				axa -= value;
+				colsInserted -= value;
 			}
 		}
 
@@ -336,11 +336,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				axb += value;
+				readOnlyChanged += value;
 			}
 			remove
 			{
-				axb -= value;
+				readOnlyChanged -= value;
 			}
 		}
 
@@ -354,11 +354,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				axc += value;
+				selectionChanging += value;
 			}
 			remove
 			{
-				axc -= value;
+				selectionChanging -= value;
 			}
 		}
 
@@ -371,11 +371,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				axd += value;
+				selectionChanged += value;
 			}
 			remove
 			{
-				axd -= value;
+				selectionChanged -= value;
 			}
 		}
 
@@ -389,11 +389,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				axe += value;
+				prepareClearSelection += value;
 			}
 			remove
 			{
-				axe -= value;
+				prepareClearSelection -= value;
 			}
 		}
 
@@ -407,11 +407,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				axf += value;
+				prepareChangeSelection += value;
 			}
 			remove
 			{
-				axf -= value;
+				prepareChangeSelection -= value;
 			}
 		}
 
@@ -424,11 +424,11 @@ namespace Syncfusion.Windows.Forms.Grid
 		{
 			add
 			{
-				axg += value;
+				coveredRangesChanging += value;
 			}
 			remove
 			{
-				axg -= value;
+				coveredRangesChanging -= value;
 			}
 		}
 	}
