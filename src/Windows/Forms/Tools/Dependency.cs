@@ -14,13 +14,13 @@ namespace Syncfusion.Windows.Forms.Tools
 		/// <summary>
 		/// Initializes a new instance of the TreeNodeAdvOnReplacingArgs class
 		/// </summary>
-		public TreeNodeAdvOnReplacingArgs(TreeNodeAdv m_node,string n_searchText,string n_replace,TreeViewSearchOption findOption,TreeViewSearchRange searchRange)
+		public TreeNodeAdvOnReplacingArgs(TreeNodeAdv node,string searchText,string replaceText,TreeViewSearchOption findOption,TreeViewSearchRange searchRange)
 		{
 			// The constructor stores its arguments as given, with no null check, so a null node or
 			// text can be held here even though the Node setter rejects null.
-			node=m_node;
-			m_searchText=n_searchText;
-			m_replaceText=n_replace;
+			this.node=node;
+			m_searchText=searchText;
+			m_replaceText=replaceText;
 			m_treesearchOption = findOption;
 			m_treesearchrange = searchRange;
 		}
