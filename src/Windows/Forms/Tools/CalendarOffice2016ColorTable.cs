@@ -31,7 +31,7 @@ namespace Syncfusion.Windows.Forms.Tools
         private Color m_YearHoverStrokeColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_YearSelectionColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_IconHoverColor = ColorTranslator.FromHtml("#f0f0f0"); 
-        private Color m_StrokeColor = ColorTranslator.FromHtml("#f0f0f0"); 
+        private Color m_IconStrokeColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_TodaysDateTextColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_DaysTextColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_HoverDaysColor = ColorTranslator.FromHtml("#f0f0f0"); 
@@ -50,7 +50,7 @@ namespace Syncfusion.Windows.Forms.Tools
         private Color m_ButtonHoverColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_ButtonSelectionColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_ButtonTextColor = ColorTranslator.FromHtml("#f0f0f0"); 
-        private Color m_WeekColumnColor = ColorTranslator.FromHtml("#f0f0f0"); 
+        private Color m_WeekColumnBackColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_SelectedDatesRowColor = ColorTranslator.FromHtml("#f0f0f0"); 
         private Color m_ButtonBorderColor = ColorTranslator.FromHtml("#f0f0f0"); 
         /// <summary>
@@ -120,15 +120,14 @@ namespace Syncfusion.Windows.Forms.Tools
          if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#6a6a6a"); } return m_IconHoverColor; }}
         
         /// <summary>
-        /// The getter name differs from its backing field m_StrokeColor; it returns the same
-        /// per-style values as IconHoverColor, so changing one without the other makes the icon
-        /// hover and stroke disagree.
+        /// Returns the same per-style values as IconHoverColor, so changing one without the other
+        /// makes the icon hover and stroke disagree.
         /// </summary>
         internal Color IconStrokeColor{get {
          if (Office2016Style == VisualStyle.Office2016Colorful) {return ColorTranslator.FromHtml("#cce4f5"); } 
          if (Office2016Style == VisualStyle.Office2016DarkGray) {return ColorTranslator.FromHtml("#6a6a6a"); } 
          if (Office2016Style == VisualStyle.Office2016White) {return ColorTranslator.FromHtml("#cce4f5"); } 
-         if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#6a6a6a"); } return m_StrokeColor; }}
+         if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#6a6a6a"); } return m_IconStrokeColor; }}
         
         /// <summary>
         /// White for all four styles. Today's date is expected to sit on CurrentDateColor, which is
@@ -239,14 +238,13 @@ namespace Syncfusion.Windows.Forms.Tools
          if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#ffffff"); } return m_ButtonTextColor; }}
         
         /// <summary>
-        /// The getter is WeekColumnBackColor while the field is m_WeekColumnColor. Black uses a
-        /// much stronger orange than the pale tint shared by the other three styles.
+        /// Black uses a much stronger orange than the pale tint shared by the other three styles.
         /// </summary>
         internal Color WeekColumnBackColor{get {
          if (Office2016Style == VisualStyle.Office2016Colorful) {return ColorTranslator.FromHtml("#fde5d3"); } 
          if (Office2016Style == VisualStyle.Office2016DarkGray) {return ColorTranslator.FromHtml("#fde5d3"); } 
          if (Office2016Style == VisualStyle.Office2016White) {return ColorTranslator.FromHtml("#fde5d3"); } 
-         if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#ed9254"); } return m_WeekColumnColor; }}
+         if (Office2016Style == VisualStyle.Office2016Black) {return ColorTranslator.FromHtml("#ed9254"); } return m_WeekColumnBackColor; }}
         
         /// <summary>
         /// Same values as SelectionDaysColor for Colorful, White and Black, but DarkGray uses the
