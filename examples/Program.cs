@@ -20,7 +20,7 @@ namespace Example
                 Console.WriteLine("{0}: {1}", language, label.Description);
             }
 
-            if (args.Length != 1 || Array.IndexOf(Enum.GetNames(typeof(PageDisplayMode)), args[0]) < 0)
+            if (args.Length != 1 || !Enum.IsDefined(typeof(PageDisplayMode), args[0]))
             {
                 Console.Error.WriteLine("usage: Example <PageDisplayMode>, e.g. Example FirstLastNumeric");
                 return 1;
